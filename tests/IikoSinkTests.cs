@@ -32,7 +32,8 @@ namespace Plugin.Extension.Tests
             Assert.Equal("ERROR a" + NewLine + exception + NewLine, Write(null, log => log.Error(exception, "a")));
             Assert.Equal("ERROR b" + NewLine, Write(null, log => log.Error("b")));
             Assert.Equal("INFO c" + NewLine, Write(null, log => log.Information("c")));
-            Assert.Equal("WARN d" + NewLine + "WARN e" + NewLine, Write(null, log => { log.Warning(exception, "d"); log.Fatal(exception, "e"); }));
+            Assert.Equal("WARN d" + NewLine + "INFO e" + NewLine, Write(null, log => { log.Warning(exception, "d"); log.Debug("e"); }));
+            Assert.Equal("ERROR f" + NewLine + exception + NewLine, Write(null, log => log.Fatal(exception, "f")));
         }
     }
 }

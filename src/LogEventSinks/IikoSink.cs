@@ -19,13 +19,13 @@ namespace Plugin.Extension.LogEventSinks
             // Rendered before routing, so every branch sends the same formatted text.
             var value = logEvent.RenderMessage(_formatProvider);
 
-            // Only Error keeps its exception. Fatal, Warning, Debug and Verbose all fall through
-            // to Warn, and any exception attached at those levels is dropped.
-            if (logEvent.Level == LogEventLevel.Error && logEvent.Exception != null)
+            // Error and Fatal keep their exception; Debug and Verbose go to Info. Warn gets the
+            // text alone, so an exception attached to a Warning is dropped.
+            if (logEvent.Level >= LogEventLevel.Error && logEvent.Exception != null)
                 PluginContext.Log.Error(value, logEvent.Exception);
-            else if (logEvent.Level == LogEventLevel.Error)
+            else if (logEvent.Level >= LogEventLevel.Error)
                 PluginContext.Log.Error(value);
-            else if (logEvent.Level == LogEventLevel.Information)
+            else if (logEvent.Level <= LogEventLevel.Information)
                 PluginContext.Log.Info(value);
             else
                 PluginContext.Log.Warn(value);
